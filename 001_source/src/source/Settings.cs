@@ -6,7 +6,7 @@ namespace SpreadPictures {
         static public void Load() {
             XmlSerializer sel = new XmlSerializer(typeof(Profile));
             using (FileStream fs = new FileStream(SettingFile, FileMode.OpenOrCreate)) {
-                User = (Profile)sel.Deserialize(fs);
+                if (fs.Length > 0) User = (Profile)sel.Deserialize(fs);
             }
         }
 

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace MinoLor
 {
-    public class Utilities
+    public static class Utilities
     {
         //--- IfElse（三項演算子使ってても文が長くなったら使ってもよい ---
         public static Type IfElse<Type>(bool b, Type t,Type f)
@@ -39,7 +39,7 @@ namespace MinoLor
             return TimeUtc.Hour - DateTime.Now.Hour;
         }
         //--- シャッフル ---
-        public static IEnumerable<Type> ShuffleArray<Type>(IEnumerable<Type> a) { // 配列のシャッフル
+        public static IEnumerable<Type> ShuffleArray<Type>(this IEnumerable<Type> a) { // 配列のシャッフル
             var arrayA = a.ToArray();
             var listR = new List<Type>();
             var listR2 = new List<int>();
@@ -74,7 +74,7 @@ namespace MinoLor
             return sR;
         }
         //--- 逆順 ---
-        public static IEnumerable<Type> ReverseArray<Type>(IEnumerable<Type> a)
+        public static IEnumerable<Type> ReverseArray<Type>(this IEnumerable<Type> a)
         { // 配列のリバース
             var arrayA = a.ToArray();
             var listR = new List<Type>();
