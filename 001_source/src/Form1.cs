@@ -261,11 +261,11 @@ namespace SpreadPictures
                 //ソート
                 switch (SortPattren)
                 {
-                    case 1: fileList.Sort((x, y) => y.LastWriteTime.CompareTo(x.LastWriteTime)); break;
-                    case 2: fileList.Sort((x, y) => y.CreationTime.CompareTo(x.CreationTime)); break;
-                    case 3: fileList.Sort((x, y) => y.Length.CompareTo(x.Length)); break;
+                    case 1: fileList.Sort((x, y) => x.LastWriteTime.CompareTo(y.LastWriteTime)); break;
+                    case 2: fileList.Sort((x, y) => x.CreationTime.CompareTo(y.CreationTime)); break;
+                    case 3: fileList.Sort((x, y) => x.Length.CompareTo(y.Length)); break;
                     case 4: fileList = fileList.ShuffleArray().ToList(); break;
-                    default: fileList.Sort((x, y) => y.Name.CompareTo(x.Name)); break;
+                    default: fileList.Sort((x, y) => x.Name.CompareTo(y.Name)); break;
                 }
 
                 if (SortDirection == 1)
@@ -287,7 +287,7 @@ namespace SpreadPictures
                 Bitmap b;
                 if (Direction == 1)
                 {
-                    b = new Bitmap(marginY * (lines + 1) + height * lines, marginX * (maxOfLine + 1) + width * maxOfLine, PixelFormat.Format32bppArgb);
+                    b = new Bitmap(marginX * (lines + 1) + width * lines, marginY * (maxOfLine + 1) + height * maxOfLine, PixelFormat.Format32bppArgb);
                 }
                 else
                 {
@@ -333,7 +333,7 @@ namespace SpreadPictures
                             bound = new RectangleF(marginX * (l + 1) + width * l, marginY * (m + 1) + height * m, width, height);
 
                             //画像を描く
-                            RectangleF drawArea = ReductionOnAspectRatio(image.Width, image.Height, bound);
+                            RectangleF drawArea = doKeepAspectRatio ? ReductionOnAspectRatio(image.Width, image.Height, bound) : bound;
                             gra.DrawImage(image, drawArea);
 
                             if (doDrawFrame)
@@ -375,7 +375,7 @@ namespace SpreadPictures
                             bound = new RectangleF(marginX * (m + 1) + width * m, marginY * (l + 1) + height * l, width, height);
 
                             //画像を描く
-                            RectangleF drawArea = ReductionOnAspectRatio(image.Width, image.Height, bound);
+                            RectangleF drawArea = doKeepAspectRatio ? ReductionOnAspectRatio(image.Width, image.Height, bound) : bound;
                             gra.DrawImage(image, drawArea);
 
                             if (doDrawFrame)
