@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -44,22 +43,20 @@ namespace SpreadPictures.Tests
             using (Form1 form = new Form1())
             {
                 form.Show();
+                Application.DoEvents();
                 Button make = (Button)form.Controls.Find("button_Make", true)[0];
                 make.PerformClick();
+                // 作業スレッドが出す完了の MessageBox を待って閉じる. その間このスレッドは X のイベントを読まない
+                // (Mono の WinForms は2つのスレッドで同時に読んだり描いたりすると止まる)
                 Form box = null;
-                for (int i = 0; i < 3000 && box == null; i++)
+                for (int i = 0; i < 3000 && (box == null || !box.Visible); i++)
                 {
-                    Application.DoEvents();
                     Thread.Sleep(10);
-                    box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is Form1));
+                    box = Application.OpenForms[Application.OpenForms.Count - 1];
+                    box = box is Form1 ? null : box;
                 }
-                Assert.NotNull(box);
                 box.Close();
-                for (int i = 0; i < 3000 && !make.Enabled; i++)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
+                for (int i = 0; i < 3000 && !make.Enabled; i++) Thread.Sleep(10);
                 Assert.True(make.Enabled);
                 form.Close();
             }
