@@ -55,6 +55,7 @@ namespace SpreadPictures.Tests
                     box = Application.OpenForms[Application.OpenForms.Count - 1];
                     box = box is Form1 ? null : box;
                 }
+                Assert.NotNull(box);
                 box.Close();
                 for (int i = 0; i < 3000 && !make.Enabled; i++) Thread.Sleep(10);
                 Assert.True(make.Enabled);
