@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using MinoLor;
@@ -25,6 +26,28 @@ namespace SpreadPictures.Tests
             {
                 Assert.InRange(Utilities.Random(3), 0, 2);
                 Assert.InRange(Utilities.Random(5, 7), 5, 6);
+            }
+        }
+
+        [Fact]
+        public void DecodeUnixTimeGivesJapanTimeAndTimeLagHoldsAcrossMidnight()
+        {
+            Assert.Equal(new DateTime(1970, 1, 1, 9, 0, 0), Utilities.DecodeUnixTime(0));
+            // UTC+14 と UTC-12 のどちらかは, いつでも UTC と日付が違う
+            string tz = Environment.GetEnvironmentVariable("TZ");
+            try
+            {
+                Environment.SetEnvironmentVariable("TZ", "Pacific/Kiritimati");
+                TimeZoneInfo.ClearCachedData();
+                Assert.Equal(-14, Utilities.GetTimeLag());
+                Environment.SetEnvironmentVariable("TZ", "Etc/GMT+12");
+                TimeZoneInfo.ClearCachedData();
+                Assert.Equal(12, Utilities.GetTimeLag());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", tz);
+                TimeZoneInfo.ClearCachedData();
             }
         }
     }

@@ -31,12 +31,12 @@ namespace MinoLor
         {
             long ticks_to = new DateTime(1970, 1, 1).ToFileTimeUtc();
             long hTick = 10000000L;
-            return DateTime.FromFileTimeUtc((epoch * hTick) + ticks_to).AddHours(9).AddDays(-1);
+            return DateTime.FromFileTimeUtc((epoch * hTick) + ticks_to).AddHours(9);
         }
         //--- 時差計算 ---
         public static double GetTimeLag() {
             DateTime TimeUtc = DateTime.UtcNow;
-            return TimeUtc.Hour - DateTime.Now.Hour;
+            return (TimeUtc - TimeUtc.ToLocalTime()).TotalHours;
         }
         //--- シャッフル ---
         public static IEnumerable<Type> ShuffleArray<Type>(this IEnumerable<Type> a) { // 配列のシャッフル
