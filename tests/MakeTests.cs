@@ -39,6 +39,13 @@ namespace SpreadPictures.Tests
         // 作成ボタンを押し, 完了の MessageBox を閉じて, できた PNG を返す
         static Bitmap Make(Profile p)
         {
+            Click(p);
+            using (Image image = Image.FromFile(p.SaveTo)) return new Bitmap(image);
+        }
+
+        // 作成ボタンを押し, 作業スレッドが出す MessageBox を閉じ, ボタンが戻るのを待つ
+        static void Click(Profile p)
+        {
             StartTests.WriteSettings(p);
             using (Form1 form = new Form1())
             {
@@ -61,7 +68,6 @@ namespace SpreadPictures.Tests
                 Assert.True(make.Enabled);
                 form.Close();
             }
-            using (Image image = Image.FromFile(p.SaveTo)) return new Bitmap(image);
         }
 
         static void AssertColor(Color expected, Bitmap b, int x, int y)
@@ -83,6 +89,15 @@ namespace SpreadPictures.Tests
             AssertColor(Color.Blue, b, 95, 35);
             AssertColor(Color.Lime, b, 155, 35);
             AssertColor(Color.Yellow, b, 35, 95);
+        }
+
+        [Fact]
+        public void NotAPictureEndsInMessageAndMakeCanBePressedAgain()
+        {
+            Profile p = NewPictures();
+            File.WriteAllText("pictures/e_bad.png", "not a picture");
+            Click(p);
+            Assert.False(File.Exists(p.SaveTo));
         }
 
         [Fact]

@@ -302,7 +302,7 @@ namespace SpreadPictures
                 switch (BackgroundMode)
                 {
                     case 2:
-                        gra.DrawImage(Image.FromFile(BackgroundImage), 0, 0, b.Width, b.Height);
+                        using (Image backgroundImage = Image.FromFile(BackgroundImage)) gra.DrawImage(backgroundImage, 0, 0, b.Width, b.Height);
                         break;
                     case 1:
                         gra.FillRectangle(new SolidBrush(BackgroundColor), gra.ClipBounds);
@@ -335,6 +335,7 @@ namespace SpreadPictures
                             //画像を描く
                             RectangleF drawArea = doKeepAspectRatio ? ReductionOnAspectRatio(image.Width, image.Height, bound) : bound;
                             gra.DrawImage(image, drawArea);
+                            image.Dispose();
 
                             if (doDrawFrame)
                             {
@@ -377,6 +378,7 @@ namespace SpreadPictures
                             //画像を描く
                             RectangleF drawArea = doKeepAspectRatio ? ReductionOnAspectRatio(image.Width, image.Height, bound) : bound;
                             gra.DrawImage(image, drawArea);
+                            image.Dispose();
 
                             if (doDrawFrame)
                             {
@@ -407,7 +409,16 @@ namespace SpreadPictures
             //別スレッドで非同期実行
             del.BeginInvoke(iar =>
             {
-                ((MethodInvoker)iar.AsyncState).EndInvoke(iar);
+                try
+                {
+                    ((MethodInvoker)iar.AsyncState).EndInvoke(iar);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("処理に失敗しました\n" + ex.Message);
+                    progressBar1.Value = 0;
+                    this.button_Make.Enabled = true;
+                }
             }, del);
 
         }
