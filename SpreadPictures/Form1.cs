@@ -8,7 +8,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using MinoLor;
-using Math = System.Math;
 
 namespace SpreadPictures
 {
@@ -329,8 +328,7 @@ namespace SpreadPictures
                             Image image = Image.FromFile(fileList[fileNo].FullName);
                             progressBar1.Value++;
 
-                            RectangleF bound;
-                            bound = new RectangleF(marginX * (l + 1) + width * l, marginY * (m + 1) + height * m, width, height);
+                            RectangleF bound = new RectangleF(marginX * (l + 1) + width * l, marginY * (m + 1) + height * m, width, height);
 
                             //画像を描く
                             RectangleF drawArea = doKeepAspectRatio ? ReductionOnAspectRatio(image.Width, image.Height, bound) : bound;
@@ -372,8 +370,7 @@ namespace SpreadPictures
                             Image image = Image.FromFile(fileList[fileNo].FullName);
                             progressBar1.Value++;
 
-                            RectangleF bound;
-                            bound = new RectangleF(marginX * (m + 1) + width * m, marginY * (l + 1) + height * l, width, height);
+                            RectangleF bound = new RectangleF(marginX * (m + 1) + width * m, marginY * (l + 1) + height * l, width, height);
 
                             //画像を描く
                             RectangleF drawArea = doKeepAspectRatio ? ReductionOnAspectRatio(image.Width, image.Height, bound) : bound;
