@@ -30,7 +30,7 @@ namespace MinoLor
         public static DateTime DecodeUnixTime(long epoch)
         {
             long ticks_to = new DateTime(1970, 1, 1).ToFileTimeUtc();
-            long hTick = 10000000L;
+            long hTick = TimeSpan.TicksPerSecond;
             return DateTime.FromFileTimeUtc((epoch * hTick) + ticks_to).AddHours(9);
         }
         //--- 時差計算 ---
